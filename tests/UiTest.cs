@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ListView_Practice.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ListView_Practice.Tests {
+
+	/// <summary>
+	/// Base of the tests: a fresh temporary folder and settings for each test, MP3 files made in
+	/// it, and the program's windows driven as a user drives them. Modal windows (message boxes,
+	/// Mono's file and folder dialogs, the program's dialogs) are answered from a
+	/// System.Windows.Forms.Timer that finds them in Application.OpenForms.
+	/// </summary>
+	public abstract class UiTest : IDisposable {
+
+		/// <summary>The folder that the local web stand-in serves (set by tests/run).</summary>
+		protected static readonly string WebRoot = Environment.GetEnvironmentVariable("WEB_ROOT");
+
+		protected readonly string Dir = Path.Combine(Path.GetTempPath(), "tag-tests-" + Guid.NewGuid().ToString("N"));
+
+		static UiTest() {
+
+			// The start-up update check stays silent when the served version is this one.
+			ServeUpdate("1.1.2 Up To Date   Nothing new.");
+		}
+
+		protected UiTest() {
+
+			Directory.CreateDirectory(Dir);
+			Settings.Default.PreviousFiles = null;
+			Settings.Default.Theme = "Light";
+			Settings.Default.Save();
+		}
+
+		public void Dispose() {
+
+			foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) {
+
+				form.Dispose();
+			}
+
+			Directory.Delete(Dir, true);
+		}
+
+		protected static void ServeUpdate(string text) {
+
+			Directory.CreateDirectory(Path.Combine(WebRoot, "updates.example"));
+			File.WriteAllText(Path.Combine(WebRoot, "updates.example", "TGME2015.txt"), text);
+		}
+
+		/// <summary>
+		/// Writes a few silent MPEG frames and tags them with TagLib.
+		/// </summary>
+		protected string Mp3(string name, string title, string album = "Album", string artist = "Artist", Image cover = null) {
+
+			string path = Path.Combine(Dir, name);
+			byte[] frame = new byte[417];
+			frame[0] = 0xFF; frame[1] = 0xFB; frame[2] = 0x90; frame[3] = 0x64;
+
+			using (FileStream stream = File.Create(path)) {
+
+				for (int i = 0; i < 8; i++) stream.Write(frame, 0, frame.Length);
+			}
+
+			TagLib.File file = TagLib.File.Create(path);
+			file.Tag.Title = title;
+			file.Tag.Album = album;
+			file.Tag.Performers = new[] { artist };
+			file.Tag.Year = 2001;
+			file.Tag.Comment = "comment of " + title;
+
+			if (cover != null) {
+
+				MemoryStream png = new MemoryStream();
+				cover.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+				file.Tag.Pictures = new TagLib.IPicture[] { new TagLib.Picture(new TagLib.ByteVector(png.ToArray())) };
+			}
+
+			file.Save();
+			return path;
+		}
+
+		protected static TagLib.Tag Tags(string path) {
+
+			return TagLib.File.Create(path).Tag;
+		}
+
+		protected static Bitmap Colour(Color colour) {
+
+			Bitmap image = new Bitmap(40, 40);
+
+			using (Graphics g = Graphics.FromImage(image)) g.Clear(colour);
+
+			return image;
+		}
+
+		/// <summary>
+		/// Starts the main window as Program does, after storing the given files as the ones open
+		/// at the last close.
+		/// </summary>
+		protected static Form1 Start(params string[] previousFiles) {
+
+			if (previousFiles.Length > 0) {
+
+				Settings.Default.PreviousFiles = new System.Collections.Specialized.StringCollection();
+				Settings.Default.PreviousFiles.AddRange(previousFiles);
+			}
+
+			Form1 form = new Form1();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		protected static T Get<T>(object owner, string field) {
+
+			return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+		}
+
+		protected static void Call(object owner, string method, params object[] args) {
+
+			owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+		}
+
+		/// <summary>Clicks a button or menu item of the form, named as in its designer file.</summary>
+		protected static void Click(object owner, string control) {
+
+			object item = Get<object>(owner, control);
+
+			if (item is ToolStripItem) ((ToolStripItem)item).PerformClick(); else ((Button)item).PerformClick();
+		}
+
+		protected static ListView List(Form1 form) {
+
+			return Get<ListView>(form, "listView1");
+		}
+
+		protected static string[] Column(Form1 form, int subItem) {
+
+			return List(form).Items.Cast<ListViewItem>().Select(item => item.SubItems[subItem].Text).ToArray();
+		}
+
+		protected static void Select(Form1 form, params int[] rows) {
+
+			ListView list = List(form);
+
+			foreach (ListViewItem item in list.Items) item.Selected = rows.Contains(item.Index);
+
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs action; each modal window that opens meanwhile is handed in turn to the next
+		/// answer, and one left without an answer is closed. Returns the text of each.
+		/// </summary>
+		protected static List<string> Answering(Action action, params Action<Form>[] answers) {
+
+			List<string> texts = new List<string>();
+			HashSet<Form> seen = new HashSet<Form>();
+			Timer timer = new Timer { Interval = 50 };
+
+			timer.Tick += delegate {
+
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) {
+
+					if (!form.Modal || !form.Visible || !seen.Add(form)) continue;
+
+					FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+					texts.Add(message != null ? (string)message.GetValue(form) : form.Text);
+
+					if (texts.Count <= answers.Length) answers[texts.Count - 1](form); else form.Close();
+				}
+			};
+
+			timer.Start();
+
+			try {
+
+				action();
+
+			} finally {
+
+				timer.Dispose();
+			}
+
+			return texts;
+		}
+
+		/// <summary>An answer that presses the button with this text.</summary>
+		protected static Action<Form> Press(string text) {
+
+			return form => Buttons(form).First(button => button.Text.Replace("&", "") == text).PerformClick();
+		}
+
+		protected static IEnumerable<Button> Buttons(Control parent) {
+
+			foreach (Control control in parent.Controls) {
+
+				if (control is Button) yield return (Button)control;
+
+				foreach (Button button in Buttons(control)) yield return button;
+			}
+		}
+	}
+}
