@@ -236,11 +236,11 @@ namespace ListView_Practice
                     // The cover is downloaded to a .jpg in the current directory, named from the
                     // raw artist and album text, then loaded from that file. A second lookup for
                     // the same pair writes to the same file name.
-                    webClient.DownloadFile(uri, Directory.GetCurrentDirectory() + @"\" + name + ".jpg"); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
+                    webClient.DownloadFile(uri, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
                     webClient.Dispose();
                     // Bitmap constructed from a path keeps that file open for as long as the
                     // bitmap lives.
-                    image = new Bitmap(Directory.GetCurrentDirectory() + @"\" + name + ".jpg"); //brings image from the current folder
+                    image = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //brings image from the current folder
                     picbox_AlbumArt.Image = new Bitmap(image, new Size(picbox_AlbumArt.Width, picbox_AlbumArt.Height)); //sets the pictures size
 
                 }
@@ -256,9 +256,9 @@ namespace ListView_Practice
                         string uri = string.Format("http://www.hitparade.ch/cdimages/{0}_-_{1}_a.jpg", Form1.getStringWithNoSpaces(txtbox3_Artists.Text), Form1.getStringWithNoSpaces(txtbox2_Album.Text));
                         var name = txtbox3_Artists.Text + txtbox2_Album.Text;
                         var webClient = new System.Net.WebClient();
-                        webClient.DownloadFile(new Uri(uri), Directory.GetCurrentDirectory() + @"\" + name + ".jpg"); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
+                        webClient.DownloadFile(new Uri(uri), Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
                         webClient.Dispose();
-                        image = new Bitmap(Directory.GetCurrentDirectory() + @"\" + name + ".jpg"); //brings image from the current folder
+                        image = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //brings image from the current folder
                         picbox_AlbumArt.Image = new Bitmap(image, new Size(picbox_AlbumArt.Width, picbox_AlbumArt.Height)); //sets the pictures size
                     }
                     catch

@@ -644,10 +644,10 @@ namespace ListView_Practice {
 							string name = txtbox_Artist.Text + txtbox_Album.Text;
 
 							System.Net.WebClient request = new System.Net.WebClient();
-							request.DownloadFile(searchURL, Directory.GetCurrentDirectory() + "\\" + name + ".jpg");
+							request.DownloadFile(searchURL, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
 							request.Dispose();
 
-							albumArt = new Bitmap(Directory.GetCurrentDirectory() + "\\" + name + ".jpg");
+							albumArt = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
 							pictureBox1.Image = new Bitmap(albumArt, new Size(pictureBox1.Width, pictureBox1.Height));
 
 						} catch (Exception ex) {
@@ -660,10 +660,10 @@ namespace ListView_Practice {
 								string name = txtbox_Artist.Text + txtbox_Album.Text;
 
 								System.Net.WebClient request = new System.Net.WebClient();
-								request.DownloadFile(uri, Directory.GetCurrentDirectory() + "\\" + name + ".jpg");
+								request.DownloadFile(uri, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
 								request.Dispose();
 
-								albumArt = new Bitmap(Directory.GetCurrentDirectory() + "\\" + name + ".jpg");
+								albumArt = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
 								pictureBox1.Image = new Bitmap(albumArt, new Size(pictureBox1.Width, pictureBox1.Height));
 
 							} catch {
@@ -692,15 +692,17 @@ namespace ListView_Practice {
 
 				for (int i = 0; i < words.Length; i++) {
 
+					// Each word is replaced, not followed by itself: "ft" gives "feat", "+" gives
+					// "and" and "/" is dropped.
 					if (words[i] == "ft." | words[i] == "ft") {
 
 						newString += "feat";
 
-					}if (words[i] == "+") {
+					} else if (words[i] == "+") {
 
 						newString += "and";
 
-					}if (words[i] != "/") {
+					} else if (words[i] != "/") {
 
 						newString += words[i].Trim();
 

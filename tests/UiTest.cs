@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using ListView_Practice.Properties;
 using Xunit;
@@ -34,6 +35,7 @@ namespace ListView_Practice.Tests {
 		protected UiTest() {
 
 			Directory.CreateDirectory(Dir);
+			Environment.CurrentDirectory = Dir;
 			Settings.Default.PreviousFiles = null;
 			Settings.Default.Theme = "Light";
 			Settings.Default.Save();
@@ -46,6 +48,7 @@ namespace ListView_Practice.Tests {
 				form.Dispose();
 			}
 
+			Environment.CurrentDirectory = Path.GetTempPath();
 			Directory.Delete(Dir, true);
 		}
 
@@ -156,6 +159,8 @@ namespace ListView_Practice.Tests {
 			Application.DoEvents();
 		}
 
+		private static int answeringLevel = 0;
+
 		/// <summary>
 		/// Runs action; each modal window that opens meanwhile is handed in turn to the next
 		/// answer, and one left without an answer is closed. Returns the text of each.
@@ -163,10 +168,15 @@ namespace ListView_Practice.Tests {
 		protected static List<string> Answering(Action action, params Action<Form>[] answers) {
 
 			List<string> texts = new List<string>();
-			HashSet<Form> seen = new HashSet<Form>();
+			HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+			int level = ++answeringLevel;
+			ExceptionDispatchInfo failure = null;
 			Timer timer = new Timer { Interval = 50 };
 
 			timer.Tick += delegate {
+
+				// Only the innermost Answering answers; an outer one waits for it.
+				if (level != answeringLevel) return;
 
 				foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) {
 
@@ -175,7 +185,24 @@ namespace ListView_Practice.Tests {
 					FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
 					texts.Add(message != null ? (string)message.GetValue(form) : form.Text);
 
-					if (texts.Count <= answers.Length) answers[texts.Count - 1](form); else form.Close();
+					// The answer runs from the window's own message loop, not inside this tick, so
+					// that it may open and answer further windows. A failed answer closes the
+					// window, and its failure is the test's.
+					Action<Form> answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : (f => f.Close());
+					Form window = form;
+
+					window.BeginInvoke((MethodInvoker)delegate {
+
+						try {
+
+							answer(window);
+
+						} catch (Exception e) {
+
+							failure = failure ?? ExceptionDispatchInfo.Capture(e);
+							window.Close();
+						}
+					});
 				}
 			};
 
@@ -188,7 +215,10 @@ namespace ListView_Practice.Tests {
 			} finally {
 
 				timer.Dispose();
+				answeringLevel--;
 			}
+
+			if (failure != null) failure.Throw();
 
 			return texts;
 		}
