@@ -124,7 +124,12 @@ namespace ListView_Practice.Tests {
 
 		protected static T Get<T>(object owner, string field) {
 
-			return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+			for (Type type = owner.GetType(); ; type = type.BaseType) {
+
+				FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+
+				if (info != null) return (T)info.GetValue(owner);
+			}
 		}
 
 		protected static void Call(object owner, string method, params object[] args) {
@@ -227,6 +232,16 @@ namespace ListView_Practice.Tests {
 		protected static Action<Form> Press(string text) {
 
 			return form => Buttons(form).First(button => button.Text.Replace("&", "") == text).PerformClick();
+		}
+
+		/// <summary>An answer that types these paths into Mono's file dialog and presses Open.</summary>
+		protected static Action<Form> Choose(params string[] paths) {
+
+			return form => {
+
+				form.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = string.Join(" ", paths.Select(path => "\"" + path + "\""));
+				Press("Open")(form);
+			};
 		}
 
 		protected static IEnumerable<Button> Buttons(Control parent) {
