@@ -26,7 +26,7 @@ namespace ListView_Practice
             // The label is what the save step checks before writing lyrics: lyrics are written
             // only when this label has text. The designer starts it empty, so a file opened
             // without lyrics keeps its lyrics tag unless the lyrics dialog sets the label.
-            if (Lyrics != "")
+            if (!string.IsNullOrEmpty(Lyrics))
             lbl_Lyrics.Text = "Lyrics Exist";
 
             foreach (var vp in filePaths)

@@ -104,6 +104,14 @@ namespace ListView_Practice.Tests {
 			return image;
 		}
 
+		/// <summary>Asserts the colour at the image's centre, with room for JPEG's losses.</summary>
+		protected static void AssertCentre(Color expected, Image image) {
+
+			Color centre = ((Bitmap)image).GetPixel(image.Width / 2, image.Height / 2);
+
+			Assert.True(Math.Abs(centre.R - expected.R) < 40 && Math.Abs(centre.G - expected.G) < 40 && Math.Abs(centre.B - expected.B) < 40, centre.ToString());
+		}
+
 		/// <summary>
 		/// Starts the main window as Program does, after storing the given files as the ones open
 		/// at the last close.
@@ -173,7 +181,9 @@ namespace ListView_Practice.Tests {
 		protected static List<string> Answering(Action action, params Action<Form>[] answers) {
 
 			List<string> texts = new List<string>();
-			HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+			HashSet<Form> opened = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+			HashSet<Form> seen = new HashSet<Form>(opened);
+			int ticks = 0;
 			int level = ++answeringLevel;
 			ExceptionDispatchInfo failure = null;
 			Timer timer = new Timer { Interval = 50 };
@@ -182,6 +192,14 @@ namespace ListView_Practice.Tests {
 
 				// Only the innermost Answering answers; an outer one waits for it.
 				if (level != answeringLevel) return;
+
+				// A window left open for 30 seconds fails the test instead of hanging it.
+				if (++ticks == 600) {
+
+					failure = failure ?? ExceptionDispatchInfo.Capture(new TimeoutException("A window was left open: " + string.Join(", ", texts)));
+
+					foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.Modal && !opened.Contains(form)).ToList()) form.Close();
+				}
 
 				foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) {
 
@@ -234,12 +252,19 @@ namespace ListView_Practice.Tests {
 			return form => Buttons(form).First(button => button.Text.Replace("&", "") == text).PerformClick();
 		}
 
-		/// <summary>An answer that types these paths into Mono's file dialog and presses Open.</summary>
+		/// <summary>
+		/// An answer for Mono's file dialog: types the files' folder and presses Open, which goes
+		/// there, then types the files and presses Open.
+		/// </summary>
 		protected static Action<Form> Choose(params string[] paths) {
 
 			return form => {
 
-				form.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = string.Join(" ", paths.Select(path => "\"" + path + "\""));
+				ComboBox fileName = form.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown);
+
+				fileName.Text = Path.GetDirectoryName(paths[0]);
+				Press("Open")(form);
+				fileName.Text = string.Join(" ", paths.Select(path => "\"" + Path.GetFileName(path) + "\""));
 				Press("Open")(form);
 			};
 		}

@@ -36,12 +36,6 @@ namespace ListView_Practice.Tests {
 			Colour(Color.Lime).Save(Path.Combine(folder, file), System.Drawing.Imaging.ImageFormat.Jpeg);
 		}
 
-		private static void AssertGreen(Image image) {
-
-			Color centre = ((Bitmap)image).GetPixel(image.Width / 2, image.Height / 2);
-			Assert.True(centre.G > 200 && centre.R < 60 && centre.B < 60, centre.ToString());
-		}
-
 		[Fact]
 		public void FindAlbumArtFallsBackToTheSecondAddress() {
 
@@ -53,7 +47,7 @@ namespace ListView_Practice.Tests {
 			var texts = Answering(() => Click(form, "btn_GetAlbumArt"), Press("OK"));
 
 			Assert.Single(texts);
-			AssertGreen(Get<PictureBox>(form, "pictureBox1").Image);
+			AssertCentre(Color.Lime, Get<PictureBox>(form, "pictureBox1").Image);
 			Assert.True(File.Exists(Path.Combine(Dir, "Main ArtistFirst Album.jpg")));
 		}
 
@@ -73,7 +67,7 @@ namespace ListView_Practice.Tests {
 				options.Close();
 			});
 
-			AssertGreen(found);
+			AssertCentre(Color.Lime, found);
 		}
 
 		[Fact]
