@@ -26,10 +26,12 @@ namespace ListView_Practice.Tests {
 
 		protected readonly string Dir = Path.Combine(Path.GetTempPath(), "tag-tests-" + Guid.NewGuid().ToString("N"));
 
+		/// <summary>The update file of the program's own version: the start-up check stays silent.</summary>
+		protected const string SameVersion = "1.1.2 Up To Date   Nothing new.";
+
 		static UiTest() {
 
-			// The start-up update check stays silent when the served version is this one.
-			ServeUpdate("1.1.2 Up To Date   Nothing new.");
+			ServeUpdate(SameVersion);
 		}
 
 		protected UiTest() {

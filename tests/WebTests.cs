@@ -22,7 +22,7 @@ namespace ListView_Practice.Tests {
 
 			} finally {
 
-				ServeUpdate("1.1.2 Up To Date   Nothing new.");
+				ServeUpdate(SameVersion);
 			}
 
 			Assert.Equal(new[] { "Up To Date!" }, Answering(() => Click(form, "checkForUpdateToolStripMenuItem")));
