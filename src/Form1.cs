@@ -981,7 +981,7 @@ namespace ListView_Practice {
 
 					// Lyrics come from the first selected file only. The label text "No Files
 					// Selected" serves as the no-selection flag.
-					Advanced_Options ao = new Advanced_Options(this, Properties.Settings.Default.Theme, albumArt, TagLib.File.Create(filesToEdit[0]).Tag.Lyrics, ((System.Collections.Generic.List<string>)FilesToEdit).ToArray());
+					Advanced_Options ao = new Advanced_Options(this, Properties.Settings.Default.Theme, pictureBox1.Image != null ? albumArt : null, TagLib.File.Create(filesToEdit[0]).Tag.Lyrics, ((System.Collections.Generic.List<string>)FilesToEdit).ToArray());
 
 					ao.ShowDialog();
 				} catch{

@@ -171,6 +171,28 @@ namespace ListView_Practice.Tests {
 			Assert.Equal(new[] { "Only Song", "Only Album", "2001", "<Blank>", "<Blank>" }, shown);
 		}
 
+		[Fact]
+		public void AdvancedOptionsGetsNoCoverWhenTheSelectedFileHasNone() {
+
+			string x = Mp3("x.mp3", "X", "Album X", cover: Colour(Color.Blue));
+			string y = Mp3("y.mp3", "Y", "Album Y");
+			Form1 form = Start(x, y);
+			Select(form, 0);
+			Select(form, 1);
+			Image shown = null;
+
+			Answering(() => Click(form, "btn_AdvancedOptions"), options => {
+
+				shown = Get<PictureBox>(options, "picbox_AlbumArt").Image;
+				Field(options, "txtbox13_Grouping").Text = "Group";
+				Answering(() => Click(options, "btn_SaveProperties"), Press("OK"));
+			});
+
+			Assert.Null(shown);
+			Assert.Equal("Group", Tags(y).Grouping);
+			Assert.Empty(Tags(y).Pictures);
+		}
+
 		/// <summary>Opens Advanced Options on the selected files, hands the lyrics dialog to
 		/// lyrics, then saves.</summary>
 		private static string OpenLyricsThenSave(Form1 form, System.Action<Form> lyrics) {
