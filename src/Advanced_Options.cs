@@ -215,7 +215,9 @@ namespace ListView_Practice
             {
                 MessageBox.Show("Please Enter An Artist And Album");
             }
-            else if (Form1.comboBoxValueCheck(txtbox2_Album) == Form1.KeepBlankOrChange.Blank | Form1.comboBoxValueCheck(txtbox3_Artists) == Form1.KeepBlankOrChange.Blank)
+            // A "<Keep>" or "<Blank>" entry would end up in the search address, so it stops the
+            // lookup too.
+            else if (Form1.comboBoxValueCheck(txtbox2_Album) != Form1.KeepBlankOrChange.Change | Form1.comboBoxValueCheck(txtbox3_Artists) != Form1.KeepBlankOrChange.Change)
             {
                 MessageBox.Show("Please Enter An Artist And Album");
                 return;
@@ -231,16 +233,18 @@ namespace ListView_Practice
                     // catch retries with "_-_" between them. For example, the artist and album
                     // yield "{artist}-{album}_a.jpg" first and "{artist}_-_{album}_a.jpg" second.
                     string uri = string.Format("http://www.hitparade.ch/cdimages/{0}-{1}_a.jpg", Form1.getStringWithNoSpaces(txtbox3_Artists.Text), Form1.getStringWithNoSpaces(txtbox2_Album.Text));
-                    var name = txtbox3_Artists.Text + txtbox2_Album.Text;
-                    var webClient = new System.Net.WebClient();
+                    var name = string.Join("_", (txtbox3_Artists.Text + txtbox2_Album.Text).Split(Path.GetInvalidFileNameChars()));
                     // The cover is downloaded to a .jpg in the current directory, named from the
-                    // raw artist and album text, then loaded from that file. A second lookup for
-                    // the same pair writes to the same file name.
-                    webClient.DownloadFile(uri, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
-                    webClient.Dispose();
-                    // Bitmap constructed from a path keeps that file open for as long as the
-                    // bitmap lives.
-                    image = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //brings image from the current folder
+                    // artist and album text (each character that a file name cannot hold made
+                    // "_"), then loaded from that file. A second lookup for the same pair writes
+                    // to the same file name.
+                    using (var webClient = new System.Net.WebClient())
+                    {
+                        webClient.DownloadFile(uri, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
+                    }
+                    // The image is read from the file's bytes, so the file is not kept open and
+                    // the next lookup can overwrite it.
+                    image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")))); //brings image from the current folder
                     picbox_AlbumArt.Image = new Bitmap(image, new Size(picbox_AlbumArt.Width, picbox_AlbumArt.Height)); //sets the pictures size
 
                 }
@@ -254,11 +258,12 @@ namespace ListView_Practice
                     try
                     {
                         string uri = string.Format("http://www.hitparade.ch/cdimages/{0}_-_{1}_a.jpg", Form1.getStringWithNoSpaces(txtbox3_Artists.Text), Form1.getStringWithNoSpaces(txtbox2_Album.Text));
-                        var name = txtbox3_Artists.Text + txtbox2_Album.Text;
-                        var webClient = new System.Net.WebClient();
-                        webClient.DownloadFile(new Uri(uri), Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
-                        webClient.Dispose();
-                        image = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //brings image from the current folder
+                        var name = string.Join("_", (txtbox3_Artists.Text + txtbox2_Album.Text).Split(Path.GetInvalidFileNameChars()));
+                        using (var webClient = new System.Net.WebClient())
+                        {
+                            webClient.DownloadFile(new Uri(uri), Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")); //behind the scenes this is how I save the images, then bring it to the image thats uploaded to the taglibsharp
+                        }
+                        image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg")))); //brings image from the current folder
                         picbox_AlbumArt.Image = new Bitmap(image, new Size(picbox_AlbumArt.Width, picbox_AlbumArt.Height)); //sets the pictures size
                     }
                     catch

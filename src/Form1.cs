@@ -25,6 +25,8 @@ namespace ListView_Practice {
 		private int subItemLocationOfFilename = 5;
 		private bool isAllSame;
 		private string lyrics;
+		// Counts selection changes, so that a cover decoded for an earlier selection is not shown.
+		private int coverRequest = 0;
 
 		System.Collections.Generic.List<string> previousFiles = new System.Collections.Generic.List<string>();
 		public int donationCounter = 0;
@@ -376,7 +378,19 @@ namespace ListView_Practice {
 				int count = 0;
 				foreach (string file in previousFiles) {
 
-					TagLib.File song = TagLib.File.Create(file);
+					TagLib.File song;
+
+					try {
+
+						song = TagLib.File.Create(file);
+
+					} catch (Exception ex) {
+
+						// A file that cannot be read gets no row; its message is shown and the
+						// files after it are still listed.
+						MessageBox.Show(ex.Message);
+						continue;
+					}
 
 					if (song.Tag.Pictures.Length >= 1) {
 
@@ -518,7 +532,7 @@ namespace ListView_Practice {
 
 				foreach (string file in files) {
 
-					if (Path.GetExtension(file) == ".mp3") {
+					if (Path.GetExtension(file) == ".mp3" && !previousFiles.Contains(file)) {
 
 						previousFiles.Add(file);
 
@@ -620,9 +634,9 @@ namespace ListView_Practice {
 
 			} else {
 
-				// Besides being non-empty, neither field may hold its "<Blank>" entry, since that
-				// text would end up in the search address.
-				if(comboBoxValueCheck(txtbox_Album) == KeepBlankOrChange.Blank | comboBoxValueCheck(txtbox_Artist) == KeepBlankOrChange.Blank) {
+				// Besides being non-empty, neither field may hold its "<Keep ...>" or "<Blank>" entry,
+				// since that text would end up in the search address.
+				if(comboBoxValueCheck(txtbox_Album) != KeepBlankOrChange.Change | comboBoxValueCheck(txtbox_Artist) != KeepBlankOrChange.Change) {
 
 					MessageBox.Show("Please Enter An Artist And Album");
 
@@ -639,15 +653,16 @@ namespace ListView_Practice {
 							// The first attempt joins artist and album with "-". If the download
 							// or the image load fails, the catch block retries with "_-_" before
 							// giving up. The file is saved in the working directory under artist
-							// plus album.
+							// plus album, each character that a file name cannot hold made "_", and
+							// read back from its bytes, so that the file is not kept open.
 							string searchURL = string.Format("http://www.hitparade.ch/cdimages/{0}-{1}_a.jpg", getStringWithNoSpaces(txtbox_Artist.Text), getStringWithNoSpaces(txtbox_Album.Text));
-							string name = txtbox_Artist.Text + txtbox_Album.Text;
+							string name = string.Join("_", (txtbox_Artist.Text + txtbox_Album.Text).Split(Path.GetInvalidFileNameChars()));
 
-							System.Net.WebClient request = new System.Net.WebClient();
-							request.DownloadFile(searchURL, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
-							request.Dispose();
+							using (System.Net.WebClient request = new System.Net.WebClient()) {
+								request.DownloadFile(searchURL, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
+							}
 
-							albumArt = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
+							albumArt = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"))));
 							pictureBox1.Image = new Bitmap(albumArt, new Size(pictureBox1.Width, pictureBox1.Height));
 
 						} catch (Exception ex) {
@@ -657,13 +672,13 @@ namespace ListView_Practice {
 							try {
 
 								Uri uri = new Uri(string.Format("http://www.hitparade.ch/cdimages/{0}_-_{1}_a.jpg", getStringWithNoSpaces(txtbox_Artist.Text), getStringWithNoSpaces(txtbox_Album.Text)));
-								string name = txtbox_Artist.Text + txtbox_Album.Text;
+								string name = string.Join("_", (txtbox_Artist.Text + txtbox_Album.Text).Split(Path.GetInvalidFileNameChars()));
 
-								System.Net.WebClient request = new System.Net.WebClient();
-								request.DownloadFile(uri, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
-								request.Dispose();
+								using (System.Net.WebClient request = new System.Net.WebClient()) {
+									request.DownloadFile(uri, Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
+								}
 
-								albumArt = new Bitmap(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"));
+								albumArt = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(Directory.GetCurrentDirectory(), name + ".jpg"))));
 								pictureBox1.Image = new Bitmap(albumArt, new Size(pictureBox1.Width, pictureBox1.Height));
 
 							} catch {
@@ -1139,7 +1154,15 @@ namespace ListView_Practice {
 
 			FilesToEdit = folderPaths;
 
+			++coverRequest;
+
 			try {
+
+				// The label is the no-selection flag that Save Properties and Advanced Options check.
+				if (listView1.SelectedItems.Count == 0) {
+
+					lbl_FilesSelected.Text = "No Files Selected";
+				}
 
 				if (listView1.SelectedItems.Count == 1) {
 
@@ -1244,8 +1267,11 @@ namespace ListView_Practice {
 
 			if (allIsSame && song.Tag.Pictures.Length >= 1) {
 
+				int request = coverRequest;
+
 				// The cover is decoded off the UI thread. BeginInvoke hands both images back to
-				// the UI thread, the only thread that may touch the picture box.
+				// the UI thread, the only thread that may touch the picture box, unless the
+				// selection has changed since.
 				new System.Threading.Thread(new System.Threading.ThreadStart(delegate {
 
 					byte[] picture = song.Tag.Pictures[0].Data.Data;
@@ -1256,6 +1282,8 @@ namespace ListView_Practice {
 					Image imageLoadLowRes = Image.FromStream(new MemoryStream(picture)).GetThumbnailImage(pictureBox1.Width, pictureBox1.Height, null, IntPtr.Zero);
 
 					this.BeginInvoke(new MethodInvoker(delegate {
+
+						if (request != coverRequest) return;
 
 						albumArt = imageLoadHighRes;
 						pictureBox1.Image = imageLoadLowRes;

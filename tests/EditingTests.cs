@@ -66,6 +66,12 @@ namespace ListView_Practice.Tests {
 
 			Assert.Equal(1999u, Tags(path).Year);
 			AssertCentre(Color.Blue, Cover(path));
+
+			Select(form, 0);
+			Select(form);
+
+			Assert.Equal(new[] { "Please Choose A File" }, Answering(() => Click(form, "btn_SaveProperties")));
+			Assert.Empty(Answering(() => Click(form, "btn_AdvancedOptions")));
 		}
 
 		[Fact]
@@ -96,12 +102,24 @@ namespace ListView_Practice.Tests {
 
 			string one = Mp3("one.mp3", "First Song", "Same Album", cover: Colour(Color.Red));
 			string two = Mp3("two.mp3", "Second Song", "Same Album");
-			Form1 form = Start(one, two);
+			string three = Mp3("three.mp3", "Third Song", "Other Album");
+			Form1 form = Start(one, two, three);
 
 			Select(form, 0, 1);
 			WaitForCover(form);
 
 			Assert.NotNull(Get<PictureBox>(form, "pictureBox1").Image);
+
+			// A file chosen before the shared cover is decoded keeps its own (no) cover.
+			Select(form, 2);
+			ListView list = List(form);
+			list.Items[2].Selected = false;
+			list.Items[0].Selected = list.Items[1].Selected = true;
+			list.Items[0].Selected = list.Items[1].Selected = false;
+			list.Items[2].Selected = true;
+			WaitForCover(form);
+
+			Assert.Null(Get<PictureBox>(form, "pictureBox1").Image);
 		}
 
 		[Fact]

@@ -67,6 +67,7 @@ namespace ListView_Practice.Tests {
 			Select(form, 0);
 
 			Click(form, "deleteRowsToolStripMenuItem");
+			Assert.Equal("No Files Selected", Get<Label>(form, "lbl_FilesSelected").Text);
 			Click(form, "btn_Refresh");
 
 			Assert.Equal(new[] { "Second Song", "Third Song" }, Column(form, 0));
