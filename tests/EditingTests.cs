@@ -126,7 +126,8 @@ namespace ListView_Practice.Tests {
 		public void BrowsedAlbumArtIsSavedAsTheFrontCover() {
 
 			string path = Mp3("one.mp3", "Song");
-			string image = Path.Combine(Dir, "cover.png");
+			// Not in the folder that the file dialog opens at: see Choose.
+			string image = Path.Combine(Directory.CreateDirectory(Path.Combine(Dir, "art")).FullName, "cover.png");
 			Colour(Color.Yellow).Save(image, System.Drawing.Imaging.ImageFormat.Png);
 			Form1 form = Start(path);
 			Select(form, 0);

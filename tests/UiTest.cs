@@ -255,8 +255,10 @@ namespace ListView_Practice.Tests {
 		}
 
 		/// <summary>
-		/// An answer for Mono's file dialog: types the files' folder and presses Open, which goes
-		/// there, then types the files and presses Open.
+		/// An answer for Mono's file dialog: types the working folder and presses Open, which goes
+		/// there (the folder the dialog remembers may be gone), then types the files' full paths
+		/// and presses Open. Mono's dialog can deadlock on closing while it makes thumbnails of
+		/// images in the folder it lists, so an image to choose is kept out of the working folder.
 		/// </summary>
 		protected static Action<Form> Choose(params string[] paths) {
 
@@ -264,9 +266,9 @@ namespace ListView_Practice.Tests {
 
 				ComboBox fileName = form.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown);
 
-				fileName.Text = Path.GetDirectoryName(paths[0]);
+				fileName.Text = Environment.CurrentDirectory;
 				Press("Open")(form);
-				fileName.Text = string.Join(" ", paths.Select(path => "\"" + Path.GetFileName(path) + "\""));
+				fileName.Text = string.Join(" ", paths.Select(path => "\"" + path + "\""));
 				Press("Open")(form);
 			};
 		}
