@@ -27,12 +27,12 @@ namespace ListView_Practice {
 			this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
 			this.ListViewContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.tagsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.tagsToolStripMenuItem_FilePath = new System.Windows.Forms.ToolStripMenuItem();
 			this.tagsToolStripMenuItem_Title = new System.Windows.Forms.ToolStripMenuItem();
 			this.tagsToolStripMenuItem_Artist = new System.Windows.Forms.ToolStripMenuItem();
 			this.tagsToolStripMenuItem_Album = new System.Windows.Forms.ToolStripMenuItem();
 			this.tagsToolStripMenuItem_Year = new System.Windows.Forms.ToolStripMenuItem();
-			this.tagsToolStripMenuItem_Comment = new System.Windows.Forms.ToolStripMenuItem();
+			this.tagsToolStripMenuItem_Comments = new System.Windows.Forms.ToolStripMenuItem();
+			this.tagsToolStripMenuItem_FilePath = new System.Windows.Forms.ToolStripMenuItem();
 			this.deleteRowsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.resetLayoutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.imageListLarge = new System.Windows.Forms.ImageList(this.components);
@@ -199,69 +199,69 @@ namespace ListView_Practice {
 			// tagsToolStripMenuItem
 			// 
 			this.tagsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.tagsToolStripMenuItem_FilePath,
 			this.tagsToolStripMenuItem_Title,
 			this.tagsToolStripMenuItem_Artist,
 			this.tagsToolStripMenuItem_Album,
 			this.tagsToolStripMenuItem_Year,
-			this.tagsToolStripMenuItem_Comment});
+			this.tagsToolStripMenuItem_Comments,
+			this.tagsToolStripMenuItem_FilePath});
 			this.tagsToolStripMenuItem.Name = "tagsToolStripMenuItem";
 			this.tagsToolStripMenuItem.Size = new System.Drawing.Size(182, 24);
 			this.tagsToolStripMenuItem.Text = "Tags";
-			// 
-			// tagsToolStripMenuItem_FilePath
-			// 
-			this.tagsToolStripMenuItem_FilePath.Checked = true;
-			this.tagsToolStripMenuItem_FilePath.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.tagsToolStripMenuItem_FilePath.Name = "titleToolStripMenuItem";
-			this.tagsToolStripMenuItem_FilePath.Size = new System.Drawing.Size(149, 24);
-			this.tagsToolStripMenuItem_FilePath.Text = "Title";
-			this.tagsToolStripMenuItem_FilePath.Click += new System.EventHandler(this.tagsToolStrip_FilePathDelete);
 			// 
 			// tagsToolStripMenuItem_Title
 			// 
 			this.tagsToolStripMenuItem_Title.Checked = true;
 			this.tagsToolStripMenuItem_Title.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.tagsToolStripMenuItem_Title.Name = "artistToolStripMenuItem";
+			this.tagsToolStripMenuItem_Title.Name = "tagsToolStripMenuItem_Title";
 			this.tagsToolStripMenuItem_Title.Size = new System.Drawing.Size(149, 24);
-			this.tagsToolStripMenuItem_Title.Text = "Artist";
-			this.tagsToolStripMenuItem_Title.Click += new System.EventHandler(this.tagstoolStrip_TitleDelete);
+			this.tagsToolStripMenuItem_Title.Text = "Title";
+			this.tagsToolStripMenuItem_Title.Click += new System.EventHandler(this.tagsToolStrip_TitleDelete);
 			// 
 			// tagsToolStripMenuItem_Artist
 			// 
 			this.tagsToolStripMenuItem_Artist.Checked = true;
 			this.tagsToolStripMenuItem_Artist.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.tagsToolStripMenuItem_Artist.Name = "albumToolStripMenuItem";
+			this.tagsToolStripMenuItem_Artist.Name = "tagsToolStripMenuItem_Artist";
 			this.tagsToolStripMenuItem_Artist.Size = new System.Drawing.Size(149, 24);
-			this.tagsToolStripMenuItem_Artist.Text = "Album";
+			this.tagsToolStripMenuItem_Artist.Text = "Artist";
 			this.tagsToolStripMenuItem_Artist.Click += new System.EventHandler(this.tagsToolStrip_ArtistDelete);
 			// 
 			// tagsToolStripMenuItem_Album
 			// 
 			this.tagsToolStripMenuItem_Album.Checked = true;
 			this.tagsToolStripMenuItem_Album.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.tagsToolStripMenuItem_Album.Name = "yearToolStripMenuItem";
+			this.tagsToolStripMenuItem_Album.Name = "tagsToolStripMenuItem_Album";
 			this.tagsToolStripMenuItem_Album.Size = new System.Drawing.Size(149, 24);
-			this.tagsToolStripMenuItem_Album.Text = "Year";
+			this.tagsToolStripMenuItem_Album.Text = "Album";
 			this.tagsToolStripMenuItem_Album.Click += new System.EventHandler(this.tagsToolStrip_AlbumDelete);
 			// 
 			// tagsToolStripMenuItem_Year
 			// 
 			this.tagsToolStripMenuItem_Year.Checked = true;
 			this.tagsToolStripMenuItem_Year.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.tagsToolStripMenuItem_Year.Name = "rateToolStripMenuItem";
+			this.tagsToolStripMenuItem_Year.Name = "tagsToolStripMenuItem_Year";
 			this.tagsToolStripMenuItem_Year.Size = new System.Drawing.Size(149, 24);
-			this.tagsToolStripMenuItem_Year.Text = "Comments";
+			this.tagsToolStripMenuItem_Year.Text = "Year";
 			this.tagsToolStripMenuItem_Year.Click += new System.EventHandler(this.tagsToolStrip_YearDelete);
 			// 
-			// tagsToolStripMenuItem_Comment
+			// tagsToolStripMenuItem_Comments
 			// 
-			this.tagsToolStripMenuItem_Comment.Checked = true;
-			this.tagsToolStripMenuItem_Comment.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.tagsToolStripMenuItem_Comment.Name = "commentsToolStripMenuItem";
-			this.tagsToolStripMenuItem_Comment.Size = new System.Drawing.Size(149, 24);
-			this.tagsToolStripMenuItem_Comment.Text = "File Path";
-			this.tagsToolStripMenuItem_Comment.Click += new System.EventHandler(this.tagsToolStrip_CommentDelete);
+			this.tagsToolStripMenuItem_Comments.Checked = true;
+			this.tagsToolStripMenuItem_Comments.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.tagsToolStripMenuItem_Comments.Name = "tagsToolStripMenuItem_Comments";
+			this.tagsToolStripMenuItem_Comments.Size = new System.Drawing.Size(149, 24);
+			this.tagsToolStripMenuItem_Comments.Text = "Comments";
+			this.tagsToolStripMenuItem_Comments.Click += new System.EventHandler(this.tagsToolStrip_CommentsDelete);
+			// 
+			// tagsToolStripMenuItem_FilePath
+			// 
+			this.tagsToolStripMenuItem_FilePath.Checked = true;
+			this.tagsToolStripMenuItem_FilePath.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.tagsToolStripMenuItem_FilePath.Name = "tagsToolStripMenuItem_FilePath";
+			this.tagsToolStripMenuItem_FilePath.Size = new System.Drawing.Size(149, 24);
+			this.tagsToolStripMenuItem_FilePath.Text = "File Path";
+			this.tagsToolStripMenuItem_FilePath.Click += new System.EventHandler(this.tagsToolStrip_FilePathDelete);
 			// 
 			// deleteRowsToolStripMenuItem
 			// 
@@ -1336,12 +1336,12 @@ namespace ListView_Practice {
 		private System.Windows.Forms.ColumnHeader columnHeader3;
 		private System.Windows.Forms.ContextMenuStrip ListViewContextMenu;
 		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_FilePath;
 		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_Title;
 		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_Artist;
 		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_Album;
 		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_Year;
-		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_Comment;
+		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_Comments;
+		private System.Windows.Forms.ToolStripMenuItem tagsToolStripMenuItem_FilePath;
 		private System.Windows.Forms.ToolStripMenuItem deleteRowsToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem resetLayoutToolStripMenuItem;
 		private System.Windows.Forms.Label label7;

@@ -65,7 +65,7 @@ namespace ListView_Practice {
 		/// <summary>
 		/// Removes Or Restores The Title Column Of the List View.
 		/// </summary>
-		private void tagsToolStrip_FilePathDelete(object sender, EventArgs e) {
+		private void tagsToolStrip_TitleDelete(object sender, EventArgs e) {
 
 			ToolStripMenuItem TSMI = (ToolStripMenuItem)sender;
 
@@ -94,7 +94,7 @@ namespace ListView_Practice {
 		/// <summary>
 		/// Removes Or Restores The Artist Column Of the List View.
 		/// </summary>
-		private void tagstoolStrip_TitleDelete(object sender, EventArgs e) {
+		private void tagsToolStrip_ArtistDelete(object sender, EventArgs e) {
 
 			ToolStripMenuItem TSMI = (ToolStripMenuItem)sender;
 
@@ -119,7 +119,7 @@ namespace ListView_Practice {
 		/// <summary>
 		/// Removes Or Restores The Album Column Of the List View.
 		/// </summary>
-		private void tagsToolStrip_ArtistDelete(object sender, EventArgs e) {
+		private void tagsToolStrip_AlbumDelete(object sender, EventArgs e) {
 
 			ToolStripMenuItem TSMI = (ToolStripMenuItem)sender;
 
@@ -149,7 +149,7 @@ namespace ListView_Practice {
 		/// <summary>
 		/// Removes Or Restores The Year Column Of the List View.
 		/// </summary>
-		private void tagsToolStrip_AlbumDelete(object sender, EventArgs e) {
+		private void tagsToolStrip_YearDelete(object sender, EventArgs e) {
 
 			ToolStripMenuItem TSMI = (ToolStripMenuItem)sender;
 
@@ -177,7 +177,7 @@ namespace ListView_Practice {
 		/// <summary>
 		///  Removes Or Restores The Comments Column Of the List View.
 		/// </summary>
-		private void tagsToolStrip_YearDelete(object sender, EventArgs e) {
+		private void tagsToolStrip_CommentsDelete(object sender, EventArgs e) {
 
 			ToolStripMenuItem TSMI = (ToolStripMenuItem)sender;
 
@@ -205,7 +205,7 @@ namespace ListView_Practice {
 		/// <summary>
 		/// Removes Or Restores The File Path Column Of the List View.
 		/// </summary> 
-		private void tagsToolStrip_CommentDelete(object sender, EventArgs e) {
+		private void tagsToolStrip_FilePathDelete(object sender, EventArgs e) {
 
 			ToolStripMenuItem TSMI = (ToolStripMenuItem)sender;
 
@@ -262,12 +262,12 @@ namespace ListView_Practice {
 			listView1.Columns.Insert(4, columnHeader5);
 			listView1.Columns.Insert(5, columnHeader3);
 			
-			tagsToolStripMenuItem_FilePath.Checked = true;
 			tagsToolStripMenuItem_Title.Checked = true;
 			tagsToolStripMenuItem_Artist.Checked = true;
 			tagsToolStripMenuItem_Album.Checked = true;
 			tagsToolStripMenuItem_Year.Checked = true;
-			tagsToolStripMenuItem_Comment.Checked = true;
+			tagsToolStripMenuItem_Comments.Checked = true;
+			tagsToolStripMenuItem_FilePath.Checked = true;
 		}
 
 		private void btn_CopyAlbumArt_Click(object sender, EventArgs e) {

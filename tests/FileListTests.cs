@@ -93,18 +93,18 @@ namespace ListView_Practice.Tests {
 			Form1 form = Start();
 			string[] designer = { "Title", "Artist", "Album", "Year", "Comments", "File Path" };
 
-			Click(form, "tagsToolStripMenuItem_FilePath");
+			Click(form, "tagsToolStripMenuItem_Title");
 			Assert.Equal(designer.Skip(1), Headers(form));
 
-			Click(form, "tagsToolStripMenuItem_FilePath");
+			Click(form, "tagsToolStripMenuItem_Title");
 			Assert.Contains("Title", Headers(form));
 
-			Click(form, "tagsToolStripMenuItem_Year");
-			Click(form, "tagsToolStripMenuItem_Title");
+			Click(form, "tagsToolStripMenuItem_Comments");
+			Click(form, "tagsToolStripMenuItem_Artist");
 			Click(form, "resetLayoutToolStripMenuItem");
 
 			Assert.Equal(designer, Headers(form));
-			Assert.True(Get<ToolStripMenuItem>(form, "tagsToolStripMenuItem_Year").Checked);
+			Assert.True(Get<ToolStripMenuItem>(form, "tagsToolStripMenuItem_Comments").Checked);
 		}
 
 		[Fact]
