@@ -58,7 +58,7 @@ namespace ListView_Practice {
 			this.pasteImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.lbl_FilesSelected = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
-			this.lb_NumOfItemsOpen = new System.Windows.Forms.Label();
+			this.lbl_NumOfItemsOpen = new System.Windows.Forms.Label();
 			this.progressBar1 = new System.Windows.Forms.ProgressBar();
 			this.txtbox_Title = new System.Windows.Forms.ComboBox();
 			this.txtbox_Album = new System.Windows.Forms.ComboBox();
@@ -115,14 +115,14 @@ namespace ListView_Practice {
 			this.txtbox_Genre = new System.Windows.Forms.ComboBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.btn_AdvancedOptions = new System.Windows.Forms.Button();
-			this.trackBar1 = new System.Windows.Forms.TrackBar();
+			this.trackBar_View = new System.Windows.Forms.TrackBar();
 			this.toolTip_Refresh = new System.Windows.Forms.ToolTip(this.components);
 			this.ListViewContextMenu.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.fileSystemWatcher1)).BeginInit();
 			this.AlbumArtContextMenu.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
 			this.toolStrip1.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.trackBar_View)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// listView1
@@ -499,18 +499,18 @@ namespace ListView_Practice {
 			this.label1.TabIndex = 37;
 			this.label1.Text = "Items Open: ";
 			// 
-			// lb_NumOfItemsOpen
+			// lbl_NumOfItemsOpen
 			// 
-			this.lb_NumOfItemsOpen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.lb_NumOfItemsOpen.AutoSize = true;
-			this.lb_NumOfItemsOpen.BackColor = System.Drawing.Color.Transparent;
-			this.lb_NumOfItemsOpen.Font = new System.Drawing.Font("Ebrima", 8.25F);
-			this.lb_NumOfItemsOpen.ForeColor = System.Drawing.Color.Black;
-			this.lb_NumOfItemsOpen.Location = new System.Drawing.Point(500, 557);
-			this.lb_NumOfItemsOpen.Name = "lbl_NumOfItemsOpen";
-			this.lb_NumOfItemsOpen.Size = new System.Drawing.Size(13, 13);
-			this.lb_NumOfItemsOpen.TabIndex = 38;
-			this.lb_NumOfItemsOpen.Text = "0";
+			this.lbl_NumOfItemsOpen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.lbl_NumOfItemsOpen.AutoSize = true;
+			this.lbl_NumOfItemsOpen.BackColor = System.Drawing.Color.Transparent;
+			this.lbl_NumOfItemsOpen.Font = new System.Drawing.Font("Ebrima", 8.25F);
+			this.lbl_NumOfItemsOpen.ForeColor = System.Drawing.Color.Black;
+			this.lbl_NumOfItemsOpen.Location = new System.Drawing.Point(500, 557);
+			this.lbl_NumOfItemsOpen.Name = "lbl_NumOfItemsOpen";
+			this.lbl_NumOfItemsOpen.Size = new System.Drawing.Size(13, 13);
+			this.lbl_NumOfItemsOpen.TabIndex = 38;
+			this.lbl_NumOfItemsOpen.Text = "0";
 			// 
 			// progressBar1
 			// 
@@ -1247,17 +1247,17 @@ namespace ListView_Practice {
 			this.btn_AdvancedOptions.UseVisualStyleBackColor = true;
 			this.btn_AdvancedOptions.Click += new System.EventHandler(this.btn_AdvancedOptions_Click);
 			// 
-			// trackBar1
+			// trackBar_View
 			// 
-			this.trackBar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.trackBar1.Location = new System.Drawing.Point(74, 543);
-			this.trackBar1.Maximum = 3;
-			this.trackBar1.Minimum = 1;
-			this.trackBar1.Name = "trackBar_View";
-			this.trackBar1.Size = new System.Drawing.Size(73, 45);
-			this.trackBar1.TabIndex = 68;
-			this.trackBar1.Value = 2;
-			this.trackBar1.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+			this.trackBar_View.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.trackBar_View.Location = new System.Drawing.Point(74, 543);
+			this.trackBar_View.Maximum = 3;
+			this.trackBar_View.Minimum = 1;
+			this.trackBar_View.Name = "trackBar_View";
+			this.trackBar_View.Size = new System.Drawing.Size(73, 45);
+			this.trackBar_View.TabIndex = 68;
+			this.trackBar_View.Value = 2;
+			this.trackBar_View.ValueChanged += new System.EventHandler(this.trackBar_View_ValueChanged);
 			// 
 			// toolTip_Refresh
 			// 
@@ -1270,7 +1270,7 @@ namespace ListView_Practice {
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
 			this.ClientSize = new System.Drawing.Size(960, 583);
-			this.Controls.Add(this.trackBar1);
+			this.Controls.Add(this.trackBar_View);
 			this.Controls.Add(this.btn_AdvancedOptions);
 			this.Controls.Add(this.txtbox_TotalTracks);
 			this.Controls.Add(this.label11);
@@ -1292,7 +1292,7 @@ namespace ListView_Practice {
 			this.Controls.Add(this.txtbox_Album);
 			this.Controls.Add(this.txtbox_Title);
 			this.Controls.Add(this.progressBar1);
-			this.Controls.Add(this.lb_NumOfItemsOpen);
+			this.Controls.Add(this.lbl_NumOfItemsOpen);
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.lbl_FilesSelected);
 			this.Controls.Add(this.btn_PasteImage);
@@ -1321,7 +1321,7 @@ namespace ListView_Practice {
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 			this.toolStrip1.ResumeLayout(false);
 			this.toolStrip1.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.trackBar_View)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
@@ -1368,7 +1368,7 @@ namespace ListView_Practice {
 		private System.Windows.Forms.ToolStripMenuItem copyImageToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem pasteImageToolStripMenuItem;
 		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Label lb_NumOfItemsOpen;
+		private System.Windows.Forms.Label lbl_NumOfItemsOpen;
 		private System.Windows.Forms.ProgressBar progressBar1;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.ComboBox txtbox_Title;
@@ -1422,7 +1422,7 @@ namespace ListView_Practice {
 		private System.Windows.Forms.ComboBox txtbox_Genre;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Button btn_AdvancedOptions;
-		private System.Windows.Forms.TrackBar trackBar1;
+		private System.Windows.Forms.TrackBar trackBar_View;
 		private System.Windows.Forms.ToolStripMenuItem fullScreenToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem checkForUpdateToolStripMenuItem;
 		private System.Windows.Forms.ToolTip toolTip_Refresh;

@@ -373,7 +373,7 @@ namespace ListView_Practice {
 					progress = 100 / previousFiles.Count;
 				}
 
-				lb_NumOfItemsOpen.Text = previousFiles.Count.ToString();
+				lbl_NumOfItemsOpen.Text = previousFiles.Count.ToString();
 
 				int count = 0;
 				foreach (string file in previousFiles) {
@@ -834,7 +834,7 @@ namespace ListView_Practice {
 			label10.ForeColor = Color.Black;
 			label9.ForeColor = Color.Black;
 			lbl_FilesSelected.ForeColor = Color.Black;
-			lb_NumOfItemsOpen.ForeColor = Color.Black;
+			lbl_NumOfItemsOpen.ForeColor = Color.Black;
 			listView1.ForeColor = Color.Black;
 			btn_SaveProperties.ForeColor = Color.Black;
 			pictureBox1.BackColor = Color.White;
@@ -866,7 +866,7 @@ namespace ListView_Practice {
 			label10.ForeColor = Color.White;
 			label9.ForeColor = Color.White;
 			lbl_FilesSelected.ForeColor = Color.White;
-			lb_NumOfItemsOpen.ForeColor = Color.White;
+			lbl_NumOfItemsOpen.ForeColor = Color.White;
 			btn_SaveProperties.ForeColor = Color.White;
 			listView1.ForeColor = Color.White;
 			pictureBox1.BackColor = Color.FromArgb(255, 60, 60, 60);
@@ -1011,10 +1011,10 @@ namespace ListView_Practice {
 			}
 		}
 
-		private void trackBar1_ValueChanged(object sender, EventArgs e) {
+		private void trackBar_View_ValueChanged(object sender, EventArgs e) {
 
 			// The track bar runs from 1 to 3. Value 2 gives 50x50, the designer's starting size.
-			switch (trackBar1.Value) {
+			switch (trackBar_View.Value) {
 
 				case 1:
 					imageListLarge.ImageSize = new Size(10, 10);

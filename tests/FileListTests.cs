@@ -127,7 +127,7 @@ namespace ListView_Practice.Tests {
 			Click(form, "extraLargeToolStripMenuItem");
 			Assert.Equal(new Size(130, 130), thumbnails.Images[covered].Size);
 
-			Get<TrackBar>(form, "trackBar1").Value = 1;
+			Get<TrackBar>(form, "trackBar_View").Value = 1;
 			Assert.Equal(new Size(10, 10), thumbnails.Images[covered].Size);
 		}
 
@@ -177,7 +177,7 @@ namespace ListView_Practice.Tests {
 
 			Assert.Equal(new[] { "Maximum Number of Files Reached (100)" }, texts);
 			Assert.Equal(100, List(form).Items.Count);
-			Assert.Equal("101", Get<Label>(form, "lb_NumOfItemsOpen").Text);
+			Assert.Equal("101", Get<Label>(form, "lbl_NumOfItemsOpen").Text);
 		}
 
 		[Fact]
