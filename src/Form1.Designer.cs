@@ -155,7 +155,7 @@ namespace ListView_Practice {
 			this.listView1.UseCompatibleStateImageBehavior = false;
 			this.listView1.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
 			this.listView1.DragDrop += new System.Windows.Forms.DragEventHandler(this.listView1_DragDrop);
-			this.listView1.DragEnter += new System.Windows.Forms.DragEventHandler(this.Form1_DragEnter);
+			this.listView1.DragEnter += new System.Windows.Forms.DragEventHandler(this.listView1_DragEnter);
 			// 
 			// columnHeader6
 			// 
@@ -444,7 +444,7 @@ namespace ListView_Practice {
 			this.btn_PasteImage.TabIndex = 34;
 			this.toolTip_PasteAlbumArt.SetToolTip(this.btn_PasteImage, "Paste Image in Clipboard.");
 			this.btn_PasteImage.UseVisualStyleBackColor = true;
-			this.btn_PasteImage.Click += new System.EventHandler(this.pasteImageToolStripMenuItem_Click);
+			this.btn_PasteImage.Click += new System.EventHandler(this.btn_PasteImage_Click);
 			// 
 			// fileSystemWatcher1
 			// 
@@ -464,14 +464,14 @@ namespace ListView_Practice {
 			this.copyImageToolStripMenuItem.Name = "copyImageToolStripMenuItem";
 			this.copyImageToolStripMenuItem.Size = new System.Drawing.Size(159, 24);
 			this.copyImageToolStripMenuItem.Text = "Copy Image";
-			this.copyImageToolStripMenuItem.Click += new System.EventHandler(this.btn_CopyAlbumArt_Click);
+			this.copyImageToolStripMenuItem.Click += new System.EventHandler(this.copyImageToolStripMenuItem_Click);
 			// 
 			// pasteImageToolStripMenuItem
 			// 
 			this.pasteImageToolStripMenuItem.Name = "pasteImageToolStripMenuItem";
 			this.pasteImageToolStripMenuItem.Size = new System.Drawing.Size(159, 24);
 			this.pasteImageToolStripMenuItem.Text = "Paste Image";
-			this.pasteImageToolStripMenuItem.Click += new System.EventHandler(this.btn_PasteImage_Click);
+			this.pasteImageToolStripMenuItem.Click += new System.EventHandler(this.pasteImageToolStripMenuItem_Click);
 			// 
 			// lbl_FilesSelected
 			// 
@@ -627,7 +627,7 @@ namespace ListView_Practice {
 			this.btn_GetAlbumArt.TabIndex = 53;
 			this.toolTip_CoverSearch.SetToolTip(this.btn_GetAlbumArt, "Attempt To Find Album Art Online.");
 			this.btn_GetAlbumArt.UseVisualStyleBackColor = true;
-			this.btn_GetAlbumArt.Click += new System.EventHandler(this.btn_PasteAlbumArt_Click);
+			this.btn_GetAlbumArt.Click += new System.EventHandler(this.btn_GetAlbumArt_Click);
 			// 
 			// toolTip_BrowseAlbumArt
 			// 

@@ -270,7 +270,7 @@ namespace ListView_Practice {
 			tagsToolStripMenuItem_FilePath.Checked = true;
 		}
 
-		private void btn_CopyAlbumArt_Click(object sender, EventArgs e) {
+		private void copyImageToolStripMenuItem_Click(object sender, EventArgs e) {
 
 			if(pictureBox1.Image != null) {
 
@@ -285,7 +285,7 @@ namespace ListView_Practice {
 
 		}
 
-		private void btn_PasteImage_Click(object sender, EventArgs e) {
+		private void pasteImageToolStripMenuItem_Click(object sender, EventArgs e) {
 
 			if (Clipboard.ContainsImage()) {
 
@@ -582,7 +582,7 @@ namespace ListView_Practice {
 
 		}
 
-		private void pasteImageToolStripMenuItem_Click(object sender, EventArgs e) {
+		private void btn_PasteImage_Click(object sender, EventArgs e) {
 
 			try {
 				if (Clipboard.ContainsImage()) {
@@ -626,7 +626,7 @@ namespace ListView_Practice {
 		/// <summary>
 		/// Searches Online For The Album Art Of The Entered Artist And Album.
 		/// </summary>
-		private void btn_PasteAlbumArt_Click(object sender, EventArgs e) {
+		private void btn_GetAlbumArt_Click(object sender, EventArgs e) {
 
 			if (txtbox_Album.Text == "" | txtbox_Artist.Text == "") {
 
@@ -938,7 +938,7 @@ namespace ListView_Practice {
 			}
 		}
 
-		private void Form1_DragEnter(object sender, DragEventArgs e) {
+		private void listView1_DragEnter(object sender, DragEventArgs e) {
 
 			e.Effect = DragDropEffects.All;
 		}
