@@ -10,7 +10,7 @@ namespace ListView_Practice
 {
     public partial class Advanced_Options : Form
     {
-        String[] filePath; Form1 form1;
+        String[] filePaths; Form1 form1;
         Image image = null;
         public string Lyrics;
         public Advanced_Options(Form1 incomingform, string Theme, Image imagetopass, string lyrics, params string[] filePaths)
@@ -21,7 +21,7 @@ namespace ListView_Practice
             InitializeComponent();
             ThemeApply(Theme);
             image = imagetopass;
-            this.filePath = filePaths;
+            this.filePaths = filePaths;
             this.Lyrics = lyrics;
             // The label is what the save step checks before writing lyrics: lyrics are written
             // only when this label has text. The designer starts it empty, so a file opened
@@ -29,9 +29,9 @@ namespace ListView_Practice
             if (!string.IsNullOrEmpty(Lyrics))
             lbl_Lyrics.Text = "Lyrics Exist";
 
-            foreach (var vp in filePaths)
+            foreach (var path in filePaths)
             { 
-                comboBox1.Items.Add(String.Format("{0}", Path.GetFileName(vp)));
+                comboBox1.Items.Add(String.Format("{0}", Path.GetFileName(path)));
             }
             // Two or more files start every field at "<Keep>", so only the fields the user edits
             // are written. One file shows its own tag values. With zero files the form still
@@ -324,7 +324,7 @@ namespace ListView_Practice
             else
             {
                 //end valdiation stage
-                foreach (var file in filePath)
+                foreach (var file in filePaths)
                 {
                     // The fields are applied the same way to each file in turn. If one file fails
                     // to open or save, the exception ends the loop, so files before it are already
@@ -421,19 +421,19 @@ namespace ListView_Practice
                     // front cover.
                     if (picbox_AlbumArt.Image != null)
                     {
-                        var pp2 = new TagLib.Picture();
-                        pp2.Type = TagLib.PictureType.FrontCover;
-                        pp2.Description = "Cover";
+                        var pict = new TagLib.Picture();
+                        pict.Type = TagLib.PictureType.FrontCover;
+                        pict.Description = "Cover";
                         // The image is always re-encoded as JPEG to match this MIME type, whatever
                         // format it came from.
-                        pp2.MimeType = System.Net.Mime.MediaTypeNames.Image.Jpeg;
+                        pict.MimeType = System.Net.Mime.MediaTypeNames.Image.Jpeg;
                         MemoryStream ms = new MemoryStream();
                         image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                         // Saving leaves the stream position at the end, so it is reset to 0;
                         // otherwise FromStream would read from the end and get no bytes.
                         ms.Position = 0;
-                        pp2.Data = TagLib.ByteVector.FromStream(ms);
-                        tfile.Tag.Pictures = new TagLib.IPicture[] { pp2 };
+                        pict.Data = TagLib.ByteVector.FromStream(ms);
+                        tfile.Tag.Pictures = new TagLib.IPicture[] { pict };
                         ms.Close();
                     }
 // END OF CODE EXISTING FOR TAGLIB

@@ -23,7 +23,7 @@ namespace ListView_Practice {
 
 		private Image albumArt; 
 		private int subItemLocationOfFilename = 5;
-		private bool isAllSame;
+		private bool keepEntriesSet;
 		private string lyrics;
 		// Counts selection changes, so that a cover decoded for an earlier selection is not shown.
 		private int coverRequest = 0;
@@ -335,9 +335,9 @@ namespace ListView_Practice {
 					string num = textInServer.Substring(0, 5);
 
 					long inServerNumber = Convert.ToInt64(num.Replace(".", ""));
-					long rightNumber = Convert.ToInt64(VERSION.Replace(".", ""));
+					long currentNumber = Convert.ToInt64(VERSION.Replace(".", ""));
 
-					if (rightNumber < inServerNumber) {
+					if (currentNumber < inServerNumber) {
 
 						DialogResult dr = MessageBox.Show((string.Format("Version {0} Available", num)) + "\n" + (string.Format("Type: {0}",textInServer.Substring(6, 13))) + "\n" + (string.Format("Comments: {0}",textInServer.Substring(19))) + "\nWould You Like To Update?", "Update Available", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
@@ -1051,9 +1051,9 @@ namespace ListView_Practice {
 					string num = textInServer.Substring(0, 5);
 
 					long inServerNumber = Convert.ToInt64(num.Replace(".", ""));
-					long rightNumber = Convert.ToInt64(VERSION.Replace(".", ""));
+					long currentNumber = Convert.ToInt64(VERSION.Replace(".", ""));
 
-					if (rightNumber < inServerNumber) {
+					if (currentNumber < inServerNumber) {
 
 						DialogResult dr = MessageBox.Show((string.Format("Version {0} Available", num)) + "\n" + (string.Format("Type: {0}", textInServer.Substring(6, 13))) + "\n" + (string.Format("Comments: {0}", textInServer.Substring(19))) + "\nWould You Like To Update?", "Update Available", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
@@ -1140,19 +1140,19 @@ namespace ListView_Practice {
 
 			int count = 0;
 
-			string[] folderPaths = new string[listView1.SelectedItems.Count];
+			string[] filePaths = new string[listView1.SelectedItems.Count];
 
 			foreach (ListViewItem item in listView1.SelectedItems) {
 
 				// The file path is sub-item 5 (title, artist, album, year, comment, path), in the
 				// order refreshListView adds them. Sub-item indexes stay fixed when columns are
 				// hidden or reordered, so this index does not follow the visible columns.
-				folderPaths[count] = item.SubItems[subItemLocationOfFilename].Text;
+				filePaths[count] = item.SubItems[subItemLocationOfFilename].Text;
 
 				++count;
 			}
 
-			FilesToEdit = folderPaths;
+			FilesToEdit = filePaths;
 
 			++coverRequest;
 
@@ -1172,18 +1172,18 @@ namespace ListView_Practice {
 
 					loadTagInformation(path);
 
-					isAllSame = false;
+					keepEntriesSet = false;
 				}
 
 				if (listView1.SelectedItems.Count > 1) {
 
 					lbl_FilesSelected.Text = "Multiple files selected";
 
-					if (isAllSame == false) {
+					if (keepEntriesSet == false) {
 
 						// On entering a multi-selection, every field is set to its "<Keep>" entry,
 						// so saving leaves each file's own values alone unless the user types over
-						// a field. isAllSame makes this happen once per multi-selection; selecting
+						// a field. keepEntriesSet makes this happen once per multi-selection; selecting
 						// a single file sets it back to false.
 						txtbox_Title.Text = txtbox_Title.Items[1].ToString();
 						txtbox_Artist.Text = txtbox_Artist.Items[1].ToString();
@@ -1196,7 +1196,7 @@ namespace ListView_Practice {
 						txtbox_Composers.Text = txtbox_Composers.Items[1].ToString();
 						txtbox_TotalTracks.Text = txtbox_TotalTracks.Items[1].ToString();
 
-						isAllSame = true;
+						keepEntriesSet = true;
 					}
 
 					loadTagInformation_multiple();
@@ -1231,7 +1231,7 @@ namespace ListView_Practice {
 			//Getting Album Of First Selected Item.
 			string album = "path";
 
-			string[] folderPaths = new string[listView1.SelectedItems.Count];
+			string[] filePaths = new string[listView1.SelectedItems.Count];
 
 			int count = 0;
 			foreach (ListViewItem item in listView1.SelectedItems) {
@@ -1257,13 +1257,13 @@ namespace ListView_Practice {
 						}
 					}
 
-					folderPaths[count] = fileSelected;
+					filePaths[count] = fileSelected;
 				}
 
 				++count;
 			}
 
-			TagLib.File song = TagLib.File.Create(folderPaths[0]);
+			TagLib.File song = TagLib.File.Create(filePaths[0]);
 
 			if (allIsSame && song.Tag.Pictures.Length >= 1) {
 
