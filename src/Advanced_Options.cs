@@ -31,7 +31,7 @@ namespace ListView_Practice
 
             foreach (var path in filePaths)
             { 
-                comboBox1.Items.Add(String.Format("{0}", Path.GetFileName(path)));
+                comboBox1.Items.Add(Path.GetFileName(path));
             }
             // Two or more files start every field at "<Keep>", so only the fields the user edits
             // are written. One file shows its own tag values. With zero files the form still

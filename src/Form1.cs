@@ -49,8 +49,8 @@ namespace ListView_Practice {
 		}
 
 		/// <summary>
-		/// The setter expects a string[]. The getter returns the live list itself, which callers
-		/// cast to List&lt;string&gt;.
+		/// The setter expects a string[]. The getter returns the live list itself, a
+		/// List&lt;string&gt;.
 		/// </summary>
 		public object FilesToEdit {
 
@@ -240,7 +240,7 @@ namespace ListView_Practice {
 
 				// Removing the path from previousFiles is what drops the file, because
 				// refreshListView rebuilds every row from that list.
-				previousFiles.Remove(item.SubItems[5].Text);
+				previousFiles.Remove(item.SubItems[subItemLocationOfFilename].Text);
 
 				 listView1.Items.Remove(item);
 			}
@@ -396,12 +396,10 @@ namespace ListView_Practice {
 
 						Microsoft.WindowsAPICodePack.Shell.ShellFile shell = Microsoft.WindowsAPICodePack.Shell.ShellFile.FromFilePath(file);
 
-						System.Drawing.Bitmap img = shell.Thumbnail.ExtraLargeBitmap;
-
 						// The image is keyed by the file path, which is also the item's image key.
 						// Files whose tag has no picture get no image under that key and show no
 						// icon.
-						imageListLarge.Images.Add(file, img);
+						imageListLarge.Images.Add(file, shell.Thumbnail.ExtraLargeBitmap);
 					}
 
 					ListViewItem lstItem = new ListViewItem(song.Tag.Title, file);
@@ -960,11 +958,11 @@ namespace ListView_Practice {
 					// accepted. Paths already open are reported rather than added twice.
 					if (Path.GetExtension(s) == ".mp3") {
 
-						if (!previousFiles.Contains(s)) previousFiles.Add(s); else errors.AddError(string.Format("{0} Is already open", s).ToString());
+						if (!previousFiles.Contains(s)) previousFiles.Add(s); else errors.AddError(string.Format("{0} Is already open", s));
 
 					} else {
 
-						errors.AddError(string.Format("{0} is Not An Mp3 File.", s).ToString());
+						errors.AddError(string.Format("{0} is Not An Mp3 File.", s));
 
 					}
 
@@ -996,7 +994,7 @@ namespace ListView_Practice {
 
 					// Lyrics come from the first selected file only. The label text "No Files
 					// Selected" serves as the no-selection flag.
-					Advanced_Options ao = new Advanced_Options(this, Properties.Settings.Default.Theme, pictureBox1.Image != null ? albumArt : null, TagLib.File.Create(filesToEdit[0]).Tag.Lyrics, ((System.Collections.Generic.List<string>)FilesToEdit).ToArray());
+					Advanced_Options ao = new Advanced_Options(this, Properties.Settings.Default.Theme, pictureBox1.Image != null ? albumArt : null, TagLib.File.Create(filesToEdit[0]).Tag.Lyrics, filesToEdit.ToArray());
 
 					ao.ShowDialog();
 				} catch{
@@ -1089,12 +1087,10 @@ namespace ListView_Practice {
 
 				// The open file paths are kept in settings so Form1_Load can reopen them next
 				// time.
-				string[] fileArray = previousFiles.ToArray();
-
 				System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
-				col.AddRange(fileArray);
+				col.AddRange(previousFiles.ToArray());
 
-				Properties.Settings.Default.PreviousFiles = (System.Collections.Specialized.StringCollection)col;
+				Properties.Settings.Default.PreviousFiles = col;
 
 				Properties.Settings.Default.Save();
 
@@ -1322,14 +1318,10 @@ namespace ListView_Practice {
 
 					byte[] picture = song.Tag.Pictures[0].Data.Data;
 
-					Image imageLoadHighRes = Image.FromStream(new MemoryStream(picture)).GetThumbnailImage(1000, 1000, null, IntPtr.Zero);
-
-					albumArt = imageLoadHighRes;
+					albumArt = Image.FromStream(new MemoryStream(picture)).GetThumbnailImage(1000, 1000, null, IntPtr.Zero);
 
 					//Loading Image
-					Image img = Image.FromStream(new MemoryStream(picture)).GetThumbnailImage(pictureBox1.Width, pictureBox1.Height, null, IntPtr.Zero);
-
-					pictureBox1.Image = img;
+					pictureBox1.Image = Image.FromStream(new MemoryStream(picture)).GetThumbnailImage(pictureBox1.Width, pictureBox1.Height, null, IntPtr.Zero);
 
 				} else {
 
@@ -1367,7 +1359,7 @@ namespace ListView_Practice {
 					bool boolTotTrackNum = false;
 					bool allBooleanError = false;
 
-					foreach (string path in (System.Collections.Generic.List<string>)FilesToEdit) {
+					foreach (string path in filesToEdit) {
 
 						TagLib.File file = TagLib.File.Create(path);
 
@@ -1559,8 +1551,6 @@ namespace ListView_Practice {
 						// the smaller image in the picture box.
 						if (pictureBox1.Image != null) {
 
-							TagLib.IPicture pic = new TagLib.Picture();
-
 							//Creating New Picture
 
 							TagLib.Picture pict = new TagLib.Picture();
@@ -1646,13 +1636,9 @@ namespace ListView_Practice {
 			// trimmed. Empty text gives a one-element array holding "".
 			string[] artists = Artists.Split(',');
 
-			string theArtist;
-
 			for (int i = 0; i < artists.Length; i++) {
 
-				theArtist = artists[i];
-
-				list.Add(theArtist.Trim());
+				list.Add(artists[i].Trim());
 			}
 
 			return (list.ToArray());
