@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ListView_Practice.Tests {
 
-	/// <summary>The tag-editing jobs: main window, Advanced Options, lyrics and the donation prompt.</summary>
+	/// <summary>Tag editing: main window, Advanced Options, lyrics and the donation prompt.</summary>
 	public class EditingTests : UiTest {
 
 		private static ComboBox Field(Form form, string name) {

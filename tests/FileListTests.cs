@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ListView_Practice.Tests {
 
-	/// <summary>The main window's file-list jobs.</summary>
+	/// <summary>The main window's file list.</summary>
 	public class FileListTests : UiTest {
 
 		[Fact]

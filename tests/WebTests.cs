@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ListView_Practice.Tests {
 
-	/// <summary>The jobs that reach the web, served by the local web stand-in.</summary>
+	/// <summary>What reaches the web, served by the local web stand-in.</summary>
 	public class WebTests : UiTest {
 
 		[Fact]
